@@ -9,12 +9,12 @@ namespace aspnetmsaccess
         protected void Page_Load(object sender, EventArgs e)
         {
             // Open connection to Access DB.
-            OleDbConnection objConn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AccessConnectionString"].ConnectionString);
+            using OleDbConnection objConn = new OleDbConnection(ConfigurationManager.ConnectionStrings["AccessConnectionString"].ConnectionString);
             objConn.Open();
             OleDbCommand myCommand = new OleDbCommand("Select * FROM Issues", objConn);
             
             // Execute Reader.
-            OleDbDataReader objDataReader = myCommand.ExecuteReader();
+            using OleDbDataReader objDataReader = myCommand.ExecuteReader();
             // The reader is forward-only, so DataBind must run while the connection is still open;
             // closing the connection before binding would leave the grid with nothing to read.
             GridView1.DataSource = objDataReader;
